@@ -1,0 +1,9 @@
+namespace  Sysato.Sample.Domain
+{
+    public class EntityBase
+    {
+        public EntityBase()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sysato.Sample.Domain
+{
+    public interface ICode
+    {
+        string Code { get; set; }
+    }
+}

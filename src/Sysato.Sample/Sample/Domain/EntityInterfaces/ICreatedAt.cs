@@ -1,0 +1,9 @@
+using System;
+
+namespace Sysato.Sample.Domain
+{
+    public interface ICreatedAt
+    {
+        DateTime CreatedAt { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sysato.Sample.Domain
+{
+    public interface ICreatedBy
+    {
+        long CreatedBy { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sysato.Sample.Domain
+{
+    public interface IId
+    {
+        long Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sysato.Sample.Domain
+{
+    public interface IShopObject
+    {
+        long ShopId { get; set; }
+    }
+}

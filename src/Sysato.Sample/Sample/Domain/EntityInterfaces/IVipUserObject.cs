@@ -1,0 +1,8 @@
+namespace Sysato.Sample.Domain
+{
+
+    public interface IVipUserObject
+    {
+        long VipUserId { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using Moonlit.Configuration;
+
+namespace Sysato.Sample.Options
+{
+    [ConfigurationSection("VipMP")]
+    public class VipMPOptions
+    {
+        public string MpAppId { get; set; }
+    }
+}

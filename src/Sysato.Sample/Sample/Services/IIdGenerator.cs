@@ -1,0 +1,7 @@
+namespace Sysato.Sample
+{
+    public interface IIdGenerator
+    {
+        long GetNext(string key);
+    }
+}

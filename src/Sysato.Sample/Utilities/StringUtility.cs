@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+namespace Sysato.Sample.Utilities
+{
+    public static class StringUtility
+    {
+        /// <summary>
+        /// 生成ID字段
+        /// </summary>
+        /// <param name="longIdList"></param>
+        /// <returns></returns>
+        public static string ArrayToString(IList<string> longIdList)
+        {
+            if (longIdList == null)
+            {
+                return "";
+            }
+            return "," + string.Join(",", longIdList) + ",";
+        }
+
+        public static string[] StringToArray(string s)
+        {
+            if (string.IsNullOrWhiteSpace(s))
+            {
+                return Array.Empty<string>();
+            }
+            return s.Split(",", StringSplitOptions.RemoveEmptyEntries);
+        }
+    }
+}

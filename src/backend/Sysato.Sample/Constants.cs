@@ -1,0 +1,8 @@
+namespace Sysato.Sample
+{
+    public class Constants
+    {
+        public const string LogProviderAlias = "SYSATO:TENPAY";
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace Sysato.Sample
+{
+    public class MemoryShop
+    {
+        public MemoryShop(string domainName)
+        {
+            DomainName = domainName;
+        }
+
+        public string DomainName { get; set; }
+    }
+}
