@@ -46,7 +46,7 @@ namespace Sysato.Sample.Utilities
         /// <returns></returns>
         public async Task Clear(string key)
         {
-            await _redisClient.ExpireAsync(key, TimeSpan.FromSeconds(0));
+            await _redisClient.ExpireAsync(key.Trim(), TimeSpan.FromSeconds(0));
         }
     }
 }
