@@ -11,9 +11,6 @@ namespace Moonlit.Configuration
     {
         public ConfigurationSectionAttribute(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; }
     }
 }

@@ -21,9 +21,6 @@ namespace Moonlit
     {
         public TypeAliasAttribute(string alias)
         {
-            Alias = alias;
         }
-
-        public string Alias { get; }
     }
 }

@@ -19,12 +19,8 @@ namespace Moonlit.RedisClient
         private readonly IDatabase _database;
 
         public RedisClient()
-            : this(Environment.GetEnvironmentVariable("SYSATO_REDIS") ?? "127.0.0.1:6379")
         {
-        }
-
-        public RedisClient(string configuration)
-        {
+            var configuration = Environment.GetEnvironmentVariable("SYSATO_REDIS") ?? "127.0.0.1:6379";
             _database = ConnectionMultiplexer.Connect(configuration).GetDatabase();
         }
 
