@@ -31,6 +31,12 @@ namespace Sysato.Sample.Tests
             Assert.Equal(new[] { 43, 44 }, logs.Select(x => x.LogType));
             Assert.Equal(new[] { "启用店铺老王小吃", "禁用店铺老王小吃" }, logs.Select(x => x.Message));
             Assert.All(logs, x => Assert.Equal(7, x.TargetId));
+
+            var direct = new CoreShop { Id = 8 };
+            direct.Enable();
+            Assert.True(direct.IsEnabled);
+            direct.Disable();
+            Assert.False(direct.IsEnabled);
         }
 
         [Fact]

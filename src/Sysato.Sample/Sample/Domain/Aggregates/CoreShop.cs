@@ -10,10 +10,12 @@ namespace Sysato.Sample.Domain
 
         public void Enable()
         {
+            IsEnabled = true;
             AddOperationLog(OperationLogType.ShopEnabled, text: $"启用店铺{Name}");
         }
         public void Disable()
         {
+            IsEnabled = false;
             AddOperationLog(OperationLogType.ShopDisabled, text: $"禁用店铺{Name}");
         }
 
