@@ -14,7 +14,7 @@ namespace Sysato.Sample.Utilities
         public static string HashPassword(string rawString, string salt)
         {
             var bytes = Encoding.UTF8.GetBytes((rawString + salt));
-            var hash = SHA256.Create();
+            using var hash = SHA256.Create();
 
             return System.Convert.ToBase64String(hash.ComputeHash(bytes));
         }
