@@ -23,16 +23,16 @@ namespace Sysato.Sample.Utilities
         /// <returns></returns>
         public static List<long> StringIdList(string s)
         {
-            List<long> u_UserIdList;
+            List<long> idList;
             if (!string.IsNullOrWhiteSpace(s))
             {
-                u_UserIdList = s.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries).Select(x => Convert.ToInt64(x)).ToList();
+                idList = s.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries).Select(x => Convert.ToInt64(x)).ToList();
             }
             else
             {
-                u_UserIdList = new List<long>();
+                idList = new List<long>();
             }
-            return u_UserIdList;
+            return idList;
         }
 
         public static string IdListToString(IEnumerable<long> longIdList)
@@ -40,9 +40,9 @@ namespace Sysato.Sample.Utilities
             return "," + string.Join(",", longIdList) + ",";
         }
 
-        public static string IdListToString(IEnumerable<int> longIdList)
+        public static string IdListToString(IEnumerable<int> intIdList)
         {
-            return "," + string.Join(",", longIdList) + ",";
+            return "," + string.Join(",", intIdList) + ",";
         }
     }
 }

@@ -8,15 +8,15 @@ namespace Sysato.Sample.Utilities
         /// <summary>
         /// 生成ID字段
         /// </summary>
-        /// <param name="longIdList"></param>
+        /// <param name="idList"></param>
         /// <returns></returns>
-        public static string ArrayToString(IList<string> longIdList)
+        public static string ArrayToString(IList<string> idList)
         {
-            if (longIdList == null)
+            if (idList == null)
             {
                 return "";
             }
-            return "," + string.Join(",", longIdList) + ",";
+            return "," + string.Join(",", idList) + ",";
         }
 
         public static string[] StringToArray(string s)
