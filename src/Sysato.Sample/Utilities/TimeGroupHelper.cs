@@ -30,19 +30,19 @@ namespace Sysato.Sample.Utilities
             return new DateTime(now.Year, now.Month, 1, 0, 0, 0);
         }
 
-        public bool IsToday(DateTime dateTimeOffset, DateTime end)
+        public bool IsToday(DateTime dateTime, DateTime end)
         {
-            return Today <= dateTimeOffset && dateTimeOffset < end;
+            return Today <= dateTime && dateTime < end;
         }
 
-        public bool IsThisWeek(DateTime dateTimeOffset, DateTime end)
+        public bool IsThisWeek(DateTime dateTime, DateTime end)
         {
-            return _thisWeek <= dateTimeOffset && dateTimeOffset < end;
+            return _thisWeek <= dateTime && dateTime < end;
         }
 
-        public bool IsThisMonth(DateTime dateTimeOffset, DateTime end)
+        public bool IsThisMonth(DateTime dateTime, DateTime end)
         {
-            return _thisMonth <= dateTimeOffset && dateTimeOffset < end;
+            return _thisMonth <= dateTime && dateTime < end;
         }
     }
 }
