@@ -124,13 +124,12 @@ namespace Sysato.Sample.Utilities
             int rLength = 0;
             for (int i = 1; i <= text.Length; i++)
             {
-                int length = i;
                 if (g.MeasureString(text.Substring(0, i), font).Width > width)
                 {
                     break;
                 }
 
-                rLength = length;
+                rLength = i;
             }
 
             if (rLength > 0)
@@ -191,17 +190,13 @@ namespace Sysato.Sample.Utilities
 
         public static byte[] SaveAsImage(this Image image)
         {
+            using var stream = new MemoryStream();
+            var pngCodecInfo = GetEncoderInfo("image/png");
             var myEncoder = Encoder.Quality;
             var myEncoderParameters = new EncoderParameters(1);
-            var myEncoderParameter = new EncoderParameter(myEncoder, 100L);
+            var myEncoderParameter = new EncoderParameter(myEncoder, 1000L);
             myEncoderParameters.Param[0] = myEncoderParameter;
-            using var stream = new MemoryStream();
-            var jpegCodecInfo = GetEncoderInfo("image/png");
-            var myEncoder1 = Encoder.Quality;
-            var myEncoderParameters1 = new EncoderParameters(1);
-            var myEncoderParameter1 = new EncoderParameter(myEncoder1, 1000L);
-            myEncoderParameters1.Param[0] = myEncoderParameter1;
-            image.Save(stream, jpegCodecInfo, myEncoderParameters1);
+            image.Save(stream, pngCodecInfo, myEncoderParameters);
             return stream.ToArray();
         }
 
@@ -234,7 +229,7 @@ namespace Sysato.Sample.Utilities
             }
         }
 
-        public static void AddRectangle(this GraphicsPath graphics, Rectangle rectangle, int topLeftRadiu,
+        public static void AddRectangle(this GraphicsPath path, Rectangle rectangle, int topLeftRadiu,
             int topRightRadiu,
             int bottomRightRadiu, int bottomLeftRadiu)
         {
@@ -279,7 +274,7 @@ namespace Sysato.Sample.Utilities
                 p.AddPath(br, false);
             }
 
-            graphics.AddPath(p, false);
+            path.AddPath(p, false);
         }
 
         public static async Task DrawImageAvatarFromUrl(this Graphics graphics, HttpClient client, string url, int x,
