@@ -64,7 +64,7 @@ namespace Sysato.Sample.Utilities
             {
                 return 5;
             }
-            return ((decimal)star / (decimal)count).ToStar();
+            return ((decimal)star / count).ToStar();
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Sysato.Sample.Utilities
             {
                 return "1.0";
             }
-            return ((decimal)starTotal / (decimal)commentCountTotal).ToStarString();
+            return ((decimal)starTotal / commentCountTotal).ToStarString();
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Sysato.Sample.Utilities
             {
                 return "5.0";
             }
-            return ((decimal)starTotal / (decimal)commentCountTotal).ToStarString();
+            return ((decimal)starTotal / commentCountTotal).ToStarString();
         }
         public static string ToStarString(this decimal value)
         {
